@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.FSharp.Collections;
+
+namespace NumericalFunctions
+{
+	[Serializable]
+  public class FunctionValues
+  {
+    public static double[] SplitIntervalWithPresicion(double start, double stop, double accuracy)
+    {
+      return SeqModule.ToArray<double>((IEnumerable<double>) Microsoft.FSharp.Core.Operators.OperatorIntrinsics.RangeDouble(start, accuracy, stop));
+    }
+
+    public static Tuple<double, double, double>[] CreateFunctionValuesTable(Func<Tuple<double, double>, double> f, double startX, double endX, double startY, double endY, double accuracy)
+    {
+      double[] start = NumericalFunctions.FunctionValues.SplitIntervalWithPresicion(startX, endX, accuracy);
+      double[] stop = NumericalFunctions.FunctionValues.SplitIntervalWithPresicion(startY, endY, accuracy);
+
+			if (start.Length != stop.Length)
+				throw new ArgumentException("The arrays have different lengths.");
+			
+			var result = new Tuple<double, double, double>[start.Length];
+
+			for (int i = 0; i <= start.Length - 1; i++)
+			{
+				var x = start[i];
+				var y = stop[i];
+				result[i] = new Tuple<double, double, double>(x, y, f(new Tuple<double, double>(x, y)));
+			}
+
+			return result;
+		}
+
+    public static Tuple<double, double>[] CreateFunctionValuesTable(Func<double, double> f, double startX, double endX, double accuracy)
+    {
+      double[] array = NumericalFunctions.FunctionValues.SplitIntervalWithPresicion(startX, endX, accuracy);
+      Tuple<double, double>[] tupleArray = new Tuple<double, double>[array.Length];
+      for (int index = 0; index < array.Length; index++)
+      {
+        double x = array[index];
+        tupleArray[index] = new Tuple<double, double>(x, f(x));
+      }
+      return tupleArray;
+    }
+  }
+}
