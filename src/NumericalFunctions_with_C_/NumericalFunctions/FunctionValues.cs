@@ -9,13 +9,13 @@ namespace NumericalFunctions
   {
     public static double[] SplitIntervalWithPresicion(double start, double stop, double accuracy)
     {
-      return SeqModule.ToArray<double>((IEnumerable<double>) Microsoft.FSharp.Core.Operators.OperatorIntrinsics.RangeDouble(start, accuracy, stop));
+      return SeqModule.ToArray<double>(Microsoft.FSharp.Core.Operators.OperatorIntrinsics.RangeDouble(start, accuracy, stop));
     }
 
     public static Tuple<double, double, double>[] CreateFunctionValuesTable(Func<Tuple<double, double>, double> f, double startX, double endX, double startY, double endY, double accuracy)
     {
-      double[] start = NumericalFunctions.FunctionValues.SplitIntervalWithPresicion(startX, endX, accuracy);
-      double[] stop = NumericalFunctions.FunctionValues.SplitIntervalWithPresicion(startY, endY, accuracy);
+      double[] start = SplitIntervalWithPresicion(startX, endX, accuracy);
+      double[] stop = SplitIntervalWithPresicion(startY, endY, accuracy);
 
 			if (start.Length != stop.Length)
 				throw new ArgumentException("The arrays have different lengths.");
@@ -34,7 +34,7 @@ namespace NumericalFunctions
 
     public static Tuple<double, double>[] CreateFunctionValuesTable(Func<double, double> f, double startX, double endX, double accuracy)
     {
-      double[] array = NumericalFunctions.FunctionValues.SplitIntervalWithPresicion(startX, endX, accuracy);
+      double[] array = SplitIntervalWithPresicion(startX, endX, accuracy);
       Tuple<double, double>[] tupleArray = new Tuple<double, double>[array.Length];
       for (int index = 0; index < array.Length; index++)
       {
