@@ -14,18 +14,18 @@ namespace NumericalFunctions
 
     public static Tuple<double, double, double>[] CreateFunctionValuesTable(Func<Tuple<double, double>, double> f, double startX, double endX, double startY, double endY, double accuracy)
     {
-      double[] start = SplitIntervalWithPresicion(startX, endX, accuracy);
-      double[] stop = SplitIntervalWithPresicion(startY, endY, accuracy);
+      double[] pointsX = SplitIntervalWithPresicion(startX, endX, accuracy);
+      double[] pointsY = SplitIntervalWithPresicion(startY, endY, accuracy);
 
-			if (start.Length != stop.Length)
+			if (pointsX.Length != pointsY.Length)
 				throw new ArgumentException("The arrays have different lengths.");
 			
-			var result = new Tuple<double, double, double>[start.Length];
+			var result = new Tuple<double, double, double>[pointsX.Length];
 
-			for (int i = 0; i <= start.Length - 1; i++)
+			for (int i = 0; i <= pointsX.Length - 1; i++)
 			{
-				var x = start[i];
-				var y = stop[i];
+				var x = pointsX[i];
+				var y = pointsY[i];
 				result[i] = new Tuple<double, double, double>(x, y, f(new Tuple<double, double>(x, y)));
 			}
 
